@@ -70,7 +70,7 @@ namespace QElectroTech_Tool
         private void importFile(string selectedPath)
         {
             string userProfilePath = Environment.GetEnvironmentVariable("USERPROFILE");
-            string userQetElementsPath = userProfilePath + @"\Application Data\qet\elements\" + selectedPath.Substring(selectedPath.LastIndexOf('\\') + 1);
+            string userQetElementsPath = userProfilePath + @"\Application Data\qet\elements\" + Path.GetFileName(selectedPath);
 
             if (CopyDirectory(selectedPath, userQetElementsPath, true))
             {
