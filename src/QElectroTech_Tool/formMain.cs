@@ -14,9 +14,7 @@ namespace QElectroTech_Tool
 
         private void updateCopyrightLabel()
         {
-            string currentYear = DateTime.Now.Year.ToString();
-            string copyrightText = "CC " + currentYear;
-            labelGeneralCopyright.Text = copyrightText;
+            labelGeneralCopyright.Text = "CC " + DateTime.Now.Year;
         }
 
         private void checkIfQetInstalled()
